@@ -602,11 +602,60 @@ namespace ScInterop {
     public interface _Bar02TbrZoom01Control01II {
         
         /// <summary>
-        /// This is the zoom control's refresh. No zoom handler interface is declared alongside it.
+        /// This is the zoom control's refresh.
         /// </summary>
         [DispId(0x60030000)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         object ViewControlRefresh();
+    }
+    
+    /// <summary>
+    ///_Bar02TbrZoom01Handler01II のインターフェイス ビューの形式です
+    ///</summary>
+    [ComImport()]
+    [Guid("2a464802-c987-4db6-90e4-4d6f5829d0e6")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
+    public interface _Bar02TbrZoom01Handler01II {
+        
+        [DispId(0x60030000)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object FunctionByIdBeg([In] int FunctionId);
+        
+        [DispId(0x60030001)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object FunctionByIdEnd([In] int FunctionId);
+        
+        [DispId(0x60030002)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object ToolbarDummy01ClickHandler();
+        
+        [DispId(0x60030003)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object ToolbarShowSwitchClickHandler();
+        
+        [DispId(0x60030004)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object ToolbarFloatSwitchClickHandler();
+        
+        [DispId(0x60030005)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object ZoomApplyClickHandler();
+        
+        [DispId(0x60030006)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object ZoomMinusClickHandler();
+        
+        [DispId(0x60030007)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object ZoomPlusClickHandler();
     }
 }
