@@ -153,7 +153,7 @@ public class CallTests
     [Fact]
     public void EveryToolbarViewRefreshes()
     {
-        Answers(string.Join(" ", new string[11].Select(_ => "ViewControlRefresh()")),
+        Answers(string.Join(" ", Enumerable.Repeat("ViewControlRefresh()", 11)),
             new Bar02TbrAction01Control01IIClass().ViewControlRefresh(), new Bar02TbrButton01Control01IIClass().ViewControlRefresh(),
             new Bar02TbrCulture01Control01IIClass().ViewControlRefresh(), new Bar02TbrFact01Control01IIClass().ViewControlRefresh(),
             new Bar02TbrFilter01Control01IIClass().ViewControlRefresh(), new Bar02TbrFind01Control01IIClass().ViewControlRefresh(),
