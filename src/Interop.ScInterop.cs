@@ -7,11 +7,11 @@ namespace ScInterop
     /// <summary>
     /// Calling new on this ComImport class creates the COM object through the CLSID in Guid. That
     /// Guid must match the registered component, or the constructor throws a COMException.
-    /// TypeLibType 2 is the FCanCreate flag that permits this creation. ClassInterface None means
+    /// TypeLibType FCanCreate is the flag that permits this creation. ClassInterface None means
     /// no class interface is generated, so members are reached only through the two interfaces
     /// listed. The same rules hold for every class in this file.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("9DB239FF-7ECE-4938-876B-0C7ADC7B1517"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("9DB239FF-7ECE-4938-876B-0C7ADC7B1517"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class Bar02TbrAction01Handler01IIClass : _Bar02TbrAction01Handler01II, Bar02TbrAction01Handler01II
     {
         /// <summary>
@@ -46,7 +46,7 @@ namespace ScInterop
         public virtual extern object ToolbarShowSwitchClickHandler();
     }
 
-    [Guid("466CE360-64BC-462C-AD53-D31E132062D7"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("466CE360-64BC-462C-AD53-D31E132062D7"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class Bar02TbrAction01Control01IIClass : _Bar02TbrAction01Control01II, Bar02TbrAction01Control01II
     {
         /// <summary>
@@ -64,7 +64,7 @@ namespace ScInterop
     /// FunctionByIdBeg 0x60030000, FunctionByIdEnd 0x60030001, Dummy01 0x60030002, ShowSwitch
     /// 0x60030003 and FloatSwitch 0x60030004. Toolbar-specific handlers start at 0x60030005.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), Guid("D66DD406-F26C-47C0-A89C-9F1845BC43C2")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D66DD406-F26C-47C0-A89C-9F1845BC43C2")]
     public class Bar02TbrButton01Handler01IIClass : _Bar02TbrButton01Handler01II, Bar02TbrButton01Handler01II
     {
         /// <summary>
@@ -100,7 +100,7 @@ namespace ScInterop
         public virtual extern object ToolbarShowSwitchClickHandler();
     }
 
-    [TypeLibType((short) 2), Guid("1421B399-255B-4649-8186-E1C725D9EDD9"), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("1421B399-255B-4649-8186-E1C725D9EDD9"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrButton01Control01IIClass : _Bar02TbrButton01Control01II, Bar02TbrButton01Control01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -108,7 +108,7 @@ namespace ScInterop
         public virtual extern object ViewControlRefresh();
     }
 
-    [ComImport, Guid("822F13A4-28CF-4C6B-815F-526C0B5CA522"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("822F13A4-28CF-4C6B-815F-526C0B5CA522"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrCulture01Handler01IIClass : _Bar02TbrCulture01Handler01II, Bar02TbrCulture01Handler01II
     {
         /// <summary>
@@ -135,7 +135,7 @@ namespace ScInterop
         public virtual extern object ToolbarShowSwitchClickHandler();
     }
 
-    [ComImport, Guid("0781BD5B-5AF3-41BB-BDE5-F421904552E4"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2)]
+    [ComImport, Guid("0781BD5B-5AF3-41BB-BDE5-F421904552E4"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Bar02TbrCulture01Control01IIClass : _Bar02TbrCulture01Control01II, Bar02TbrCulture01Control01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
@@ -143,7 +143,7 @@ namespace ScInterop
         public virtual extern object ViewControlRefresh();
     }
 
-    [TypeLibType((short) 2), Guid("CAC62327-03A4-40E8-A462-AF30D0C17D23"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("CAC62327-03A4-40E8-A462-AF30D0C17D23"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class Bar02TbrFact01Handler01IIClass : _Bar02TbrFact01Handler01II, Bar02TbrFact01Handler01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
@@ -182,7 +182,7 @@ namespace ScInterop
         public virtual extern object ToolbarShowSwitchClickHandler();
     }
 
-    [TypeLibType((short) 2), Guid("E95EB98B-BAF7-4DC5-8262-FAF0DBFA9008"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E95EB98B-BAF7-4DC5-8262-FAF0DBFA9008"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class Bar02TbrFact01Control01IIClass : _Bar02TbrFact01Control01II, Bar02TbrFact01Control01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
@@ -190,7 +190,7 @@ namespace ScInterop
         public virtual extern object ViewControlRefresh();
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("59D1E187-08F1-479E-8718-26A023CC5754"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("59D1E187-08F1-479E-8718-26A023CC5754"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Bar02TbrFilter01Handler01IIClass : _Bar02TbrFilter01Handler01II, Bar02TbrFilter01Handler01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
@@ -233,7 +233,7 @@ namespace ScInterop
         public virtual extern object ToolbarShowSwitchClickHandler();
     }
 
-    [ComImport, TypeLibType((short) 2), Guid("88FCE772-1916-43DD-B73A-82994226F8A9"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("88FCE772-1916-43DD-B73A-82994226F8A9"), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrFilter01Control01IIClass : _Bar02TbrFilter01Control01II, Bar02TbrFilter01Control01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
@@ -247,7 +247,7 @@ namespace ScInterop
     /// Filter01 0x60030041 and 0x60030042. Declaration order here follows neither the pairs nor the
     /// numbers.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport, Guid("1FF86861-1C84-470A-8AE4-F6469F944D5C")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, Guid("1FF86861-1C84-470A-8AE4-F6469F944D5C")]
     public class Bar02ClientIIClass : _Bar02ClientII, Bar02ClientII
     {
         /// <summary>

@@ -9,8 +9,8 @@ namespace ScInterop
     /// </summary>
     [ComImport()]
     [Guid("A66B67BA-89E3-40F4-8008-750ED86DD46A")]
-    [TypeLibType(2)]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class WindowStarterIIClass : _WindowStarterII, WindowStarterII
     {
         /// <summary>

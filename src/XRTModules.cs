@@ -2,7 +2,6 @@ namespace ScInterop
 {
     using System;
     using System.Runtime.InteropServices;
-    using ScInterop;
 
     /// <summary>
     /// Values 12, 13 and 16 are absent, so iterating from 0 to the highest value will hit undefined

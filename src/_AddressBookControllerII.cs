@@ -4,11 +4,12 @@ namespace ScInterop
     using System.Runtime.InteropServices;
     
     /// <summary>
-    /// TypeLibType 4304 marks a dispatch interface; calls go through IDispatch by DispId.
+    /// These TypeLibType flags mark a dual interface, so a call can go through the vtable or through
+    /// IDispatch by DispId.
     /// </summary>
     [ComImport()]
     [Guid("EB453F3B-B736-4AC3-AB0B-6B4D8FDD1243")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _AddressBookControllerII
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ScInterop
     /// </summary>
     [ComImport()]
     [Guid("D4FA4713-C95B-4343-9E77-9EBE9B20BC49")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _AppNfyIcoDnInVbII
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace ScInterop
     
     [ComImport()]
     [Guid("F4DD7DE7-886B-43AD-A906-9DDB54023A51")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _Assistant03ControllerII
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace ScInterop
     /// </summary>
     [ComImport()]
     [Guid("11CA2143-E664-4D35-9116-CD16EF7C42F3")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _Bar02ClientII
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ScInterop
     /// </summary>
     [ComImport()]
     [Guid("28FC02D2-ADC7-4BEE-BA50-92A82EF46EC4")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _Bar02TbrAction01Control01II
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace ScInterop
     /// </summary>
     [ComImport()]
     [Guid("E3AADE00-E4C6-40D3-885E-A54637A57433")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _Bar02TbrAction01Handler01II
     {
         /// <summary>

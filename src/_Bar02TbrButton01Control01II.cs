@@ -8,7 +8,7 @@ namespace ScInterop
     /// </summary>
     [ComImport()]
     [Guid("B235E282-F0AE-4686-B9BA-C986ACE244F7")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _Bar02TbrButton01Control01II
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ScInterop
     /// </summary>
     [ComImport()]
     [Guid("A7BA744C-1DED-4F54-83C7-2048BE4162A0")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _Bar02TbrButton01Handler01II
     {
         /// <summary>

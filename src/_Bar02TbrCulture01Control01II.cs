@@ -8,7 +8,7 @@ namespace ScInterop
     /// </summary>
     [ComImport()]
     [Guid("2196FA13-D1C6-4858-83EB-834AEA6149B4")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _Bar02TbrCulture01Control01II
     {
         /// <summary>

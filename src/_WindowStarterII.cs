@@ -9,7 +9,7 @@ namespace ScInterop
     /// </summary>
     [ComImport()]
     [Guid("6C256650-3926-4212-98E8-7F247E228878")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _WindowStarterII
     {
         [DispId(1610809350)]
